@@ -149,7 +149,7 @@ namespace AuditDaysCalculator
 
             if (File.Exists(
                 Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
-                @"\WELTADOR Management GmbH\Audit Days Caluclator\UserConfigADC.ini"))
+                @"\WELTADOR Management GmbH\WELTADORAuditTimeCalculator\UserConfigADC.ini"))
             {
                 try
                 {
@@ -158,7 +158,7 @@ namespace AuditDaysCalculator
                     xmlDoc.XmlResolver = null;
                     xmlDoc.Load(
                         Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
-                        @"\WELTADOR Management GmbH\Audit Days Caluclator\UserConfigADC.ini");
+                        @"\WELTADOR Management GmbH\WELTADORAuditTimeCalculator\UserConfigADC.ini");
                     if (xmlDoc["UserConfiguration"]["InstallLanguage"] != null)
                     {
                         foreach (XmlNode node in xmlDoc["UserConfiguration"]["InstallLanguage"])
@@ -347,7 +347,7 @@ namespace AuditDaysCalculator
             {
                 // Any failure gives false. This includes timeouts and non-success status codes,
                 // for which GetResponse throws WebException.
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://www.google.de");
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ConfigurationManager.AppSettings["InternetCheckUrl"]);
 
                 // Without an active configured proxy, the request keeps the default system proxy.
                 if (checkProxy())
@@ -376,7 +376,7 @@ namespace AuditDaysCalculator
         {
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://www.standards-owner.example");
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ConfigurationManager.AppSettings["StandardsOwnerCheckUrl"]);
 
                 if (checkProxy())
                 {
