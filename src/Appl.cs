@@ -149,7 +149,7 @@ namespace AuditDaysCalculator
 
             if (File.Exists(
                 Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
-                @"\WELTADOR Management GmbH\WELTADORAuditTimeCalculator\UserConfigADC.ini"))
+                @"\WELTADOR Management GmbH\Audit Days Caluclator\UserConfigADC.ini"))
             {
                 try
                 {
@@ -158,7 +158,7 @@ namespace AuditDaysCalculator
                     xmlDoc.XmlResolver = null;
                     xmlDoc.Load(
                         Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
-                        @"\WELTADOR Management GmbH\WELTADORAuditTimeCalculator\UserConfigADC.ini");
+                        @"\WELTADOR Management GmbH\Audit Days Caluclator\UserConfigADC.ini");
                     if (xmlDoc["UserConfiguration"]["InstallLanguage"] != null)
                     {
                         foreach (XmlNode node in xmlDoc["UserConfiguration"]["InstallLanguage"])
@@ -258,11 +258,11 @@ namespace AuditDaysCalculator
                     {
                         // Typed row accessors throw on DBNull columns. Fields read before the
                         // failing column keep their new values, and the rest keep their old ones.
+                        proxyEnabled = userConfig.ProxyServer[0].Activated;
                         proxyServerAddress = userConfig.ProxyServer[0].ServerAddress;
                         proxyServerPort = userConfig.ProxyServer[0].ServerPort;
                         proxyUser = userConfig.ProxyServer[0].Username;
                         proxyPass = userConfig.ProxyServer[0].Password;
-                        proxyEnabled = userConfig.ProxyServer[0].Activated;
                     }
                     catch (Exception e)
                     {
