@@ -56,7 +56,7 @@ namespace AuditDaysCalculator.Tests
                     Assert.Equal("100%", User.Find<LabelControl>(wizard, "labelControlUpdateDownloadPercent").Text);
                     wizard.Close();
                 });
-                Assert.Equal(new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adcalculator-setup.msi")).Length, new FileInfo(download).Length);
+                Assert.Equal(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adcalculator-setup.msi")), File.ReadAllBytes(download));
             }
             finally
             {
