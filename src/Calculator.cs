@@ -249,7 +249,7 @@ namespace AuditDaysCalculator
             {
                 if (getScopeIDsSelectedPerRow(row).Count > 0)
                     if (!techScopeKeys.Contains(row.Group))
-                        techScopeKeys.Add(row.ID);
+                        techScopeKeys.Add(row.Group);
             }
 
             return techScopeKeys;

@@ -43,5 +43,16 @@ namespace AuditDaysCalculator.Tests
             Assert.Equal(days, Calculator.CalcMinAuditTime(dataSetFood6, employees,
                 (Calculator.supportedStandards)Enum.Parse(typeof(Calculator.supportedStandards), standard)));
         }
+
+        [Fact]
+        public void StepsOfOneGroupCountAsOneTechnologyScope()
+        {
+            DataSetFood6 dataSetFood6 = new DataSetFood6();
+            dataSetFood6.initData();
+            dataSetFood6.Scopes.Rows.Add("P1a", "P1")["Scope1"] = "1";
+            dataSetFood6.Scopes.Rows.Add("P1b", "P1")["Scope1"] = "1";
+
+            Assert.Equal(1.25, Calculator.CalcMinAuditTime(dataSetFood6, 20, Calculator.supportedStandards.Food6));
+        }
     }
 }
