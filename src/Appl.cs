@@ -581,11 +581,13 @@ namespace AuditDaysCalculator
         {
             Uri uri = getProxyServerFromIE();
             // When no proxy applies, GetProxy returns the request URI unchanged, so the host
-            // "noproxy" means a direct connection.
-            if (!string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
+            // "noproxy" means a direct connection, and null means no system proxy could be read.
+            // A system proxy in use is taken over as turned on, so that setConfigValues keeps it.
+            if (uri != null && !string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
             {
                 proxyServerAddress = String.Format("http://{0}", uri.Host);
                 proxyServerPort = uri.Port.ToString();
+                proxyEnabled = true;
             }
             else
             {
@@ -633,7 +635,7 @@ namespace AuditDaysCalculator
                 {
                     string sAddress = "";
                     Uri uri = getProxyServerFromIE();
-                    if (!string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
+                    if (uri != null && !string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
                     {
                         uri = getProxyServerFromIE();
                         if (!string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
@@ -689,7 +691,7 @@ namespace AuditDaysCalculator
                 {
                     string sPort = "";
                     Uri uri = getProxyServerFromIE();
-                    if (!string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
+                    if (uri != null && !string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
                     {
                         uri = getProxyServerFromIE();
                         if (!string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")

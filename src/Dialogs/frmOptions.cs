@@ -41,12 +41,12 @@ namespace AuditDaysCalculator.Dialogs {
         }
 
         private void simpleButtonOptionsSave_Click(object sender, EventArgs e) {
-            saveValues();
-            // Runs whether or not saving succeeded, since saveValues catches every exception
-            // itself.
-            this.Close();
+            // When saving failed, the dialog stays open with the user's entries.
+            if (saveValues()) {
+                this.Close();
+            }
         }
-        void saveValues() {
+        bool saveValues() {
             try {
                 // Read before any proxy value is assigned. With no language selected, SelectedItem
                 // is null, ToString throws, and nothing is saved.
@@ -59,9 +59,11 @@ namespace AuditDaysCalculator.Dialogs {
                 appl.setInstallLanguage(selectedLanguage);
 
                 setValues();
+                return true;
             }
             catch (Exception ex) {
-                Console.WriteLine(ex.Message);
+                XtraMessageBox.Show("Settings could not be saved. " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
         private void simpleButtonOptionsCancel_Click(object sender, EventArgs e) {

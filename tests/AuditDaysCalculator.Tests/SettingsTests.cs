@@ -61,6 +61,55 @@ namespace AuditDaysCalculator.Tests
                 }
                 Assert.Contains("<ServerPort>80</ServerPort>", File.ReadAllText(Appl.getUserConfigIni));
                 Assert.False(new Appl().checkProxy());
+
+                // A stored language that the list lacks selects none: Save reports the failure and
+                // keeps the dialog open with the entries, and saves once a language is chosen.
+                File.WriteAllText(Appl.getUserConfigIni, File.ReadAllText(Appl.getUserConfigIni).Replace("English", "Klingon"));
+                string caption = null;
+                bool keptOpen = false;
+                User.WithDialogs(User.Find<SimpleButton>(form, "simpleButtonOptions").PerformClick, options =>
+                {
+                    User.Find<TextEdit>(options, "textEditOptionsProxyAddress").Text = "proxy2.example";
+                    User.Find<SimpleButton>(options, "simpleButtonOptionsSave").PerformClick();
+                    keptOpen = options.Visible;
+                    User.Find<ComboBoxEdit>(options, "comboBoxEditOptionsLanguage").SelectedItem = "English";
+                    User.Find<SimpleButton>(options, "simpleButtonOptionsSave").PerformClick();
+                }, message => { caption = message.Text; message.Close(); });
+                Assert.Equal("Error", caption);
+                Assert.True(keptOpen);
+                Assert.Contains("<ServerAddress>proxy2.example</ServerAddress>", File.ReadAllText(Appl.getUserConfigIni));
+            }
+        }
+
+        [Fact]
+        public void FirstStartKeepsTheSystemProxyAndStartsWithoutOne()
+        {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings", true))
+            {
+                key.SetValue("ProxyServer", "sysproxy.example:8080");
+                key.SetValue("ProxyEnable", "1");
+            }
+            IWebProxy systemProxy = WebRequest.DefaultWebProxy;
+            try
+            {
+                WebRequest.DefaultWebProxy = new WebProxy("http://sysproxy.example:8080");
+                User.NewUser();
+                User.Start().Dispose();
+                using (RegistryKey key = InternetSettings())
+                {
+                    Assert.Equal("sysproxy.example:8080", key.GetValue("ProxyServer"));
+                    Assert.Equal("1", key.GetValue("ProxyEnable"));
+                }
+
+                // No system proxy can be read at all.
+                WebRequest.DefaultWebProxy = null;
+                User.NewUser();
+                User.Start().Dispose();
+                Assert.Contains("<ServerAddress>http://</ServerAddress>", File.ReadAllText(Appl.getUserConfigIni));
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = systemProxy;
             }
         }
 
