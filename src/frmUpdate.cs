@@ -141,8 +141,8 @@ namespace AuditDaysCalculator
             {
                 if (e.ProgressPercentage > percent)
                 {
+                    progressBarControlUpdateDownloadStatus.Increment(e.ProgressPercentage - percent);
                     percent = e.ProgressPercentage;
-                    progressBarControlUpdateDownloadStatus.PerformStep();
                 }
                 labelControlUpdateDownloadPercent.Text = e.ProgressPercentage.ToString() + "%";
 
@@ -157,6 +157,12 @@ namespace AuditDaysCalculator
 
         private void DownloadProgressComplete(Object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            // A failed download leaves Next off, so only Cancel remains.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Update incomplete");
+                return;
+            }
             downloadComplete = true;
             wizardPageUpdateDownload.AllowNext = true;
 
@@ -189,7 +195,7 @@ namespace AuditDaysCalculator
                         appl.getUserConfiguration();
                         client.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(DownloadProgressComplete);
                         client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadProgressCallback);
-                        fileType = updateFile.OriginalString.Substring(updateFile.OriginalString.LastIndexOf('.'),4);
+                        fileType = Path.GetExtension(updateFile.AbsolutePath);
                         client.DownloadFileAsync(updateFile, Path.GetTempPath() + "auditDaysCalculatorUpdate" + fileType);
                         completionWizardPageUpdate.FinishText += "\n Release Notes : http://www.updates.example/release-notes";
                     }
@@ -207,6 +213,12 @@ namespace AuditDaysCalculator
         {
             Process p = new Process();
             FileInfo fi = new FileInfo(string.Format("{0}auditDaysCalculatorUpdate{1}",Path.GetTempPath(), fileType));
+            if (!fi.Exists)
+            {
+                MessageBox.Show(string.Format("{0} could not be found.", fi.FullName), "Update incomplete");
+                Close();
+                return;
+            }
             if (fi.Length > 50)
             {
                 p.StartInfo.FileName = string.Format("{0}auditDaysCalculatorUpdate{1}",Path.GetTempPath(), fileType);

@@ -27,12 +27,12 @@ namespace AuditDaysCalculator.Tests
             return service;
         }
 
-        private static void OpenUpdates(Action<Form> answer)
+        private static void OpenUpdates(params Action<Form>[] answers)
         {
             User.NewUser();
             using (FormCalculator form = User.Start())
             {
-                Assert.Equal(1, User.WithDialogs(User.Find<SimpleButton>(form, "simpleButtonUpdates").PerformClick, answer));
+                Assert.Equal(answers.Length, User.WithDialogs(User.Find<SimpleButton>(form, "simpleButtonUpdates").PerformClick, answers));
             }
         }
 
@@ -65,14 +65,22 @@ namespace AuditDaysCalculator.Tests
             }
         }
 
-        [Fact]
-        public void WizardSaysSoWhenNoNewerVersionIsListed()
+        /// <summary>
+        /// A folder whose modules.xml lists one module of the given version, without its file.
+        /// </summary>
+        private static string ModulesFolder(string version)
         {
             string folder = Path.Combine(Path.GetTempPath(), "adc-update-" + Guid.NewGuid());
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "modules.xml"), "<modules><module name=\"adcalculator\" version=\"" + Appl.getVersion() +
+            File.WriteAllText(Path.Combine(folder, "modules.xml"), "<modules><module name=\"adcalculator\" version=\"" + version +
                 "\" alias=\"ADC\" description=\"This version\" file=\"adcalculator-setup.msi\" /></modules>");
-            Process service = StartUpdateService(folder);
+            return folder;
+        }
+
+        [Fact]
+        public void WizardSaysSoWhenNoNewerVersionIsListed()
+        {
+            Process service = StartUpdateService(ModulesFolder(Appl.getVersion()));
             try
             {
                 OpenUpdates(wizard =>
@@ -83,6 +91,34 @@ namespace AuditDaysCalculator.Tests
                     Assert.False(User.Find<RadioGroup>(wizard, "radioGroupUpdateList").Visible);
                     wizard.Close();
                 });
+            }
+            finally
+            {
+                service.Kill();
+                service.WaitForExit();
+            }
+        }
+
+        [Fact]
+        public void WizardStopsWhenTheDownloadFails()
+        {
+            Process service = StartUpdateService(ModulesFolder("9.0.0.0"));
+            try
+            {
+                string caption = null;
+                bool allowNext = true;
+                OpenUpdates(wizard =>
+                {
+                    RadioGroup updates = User.Find<RadioGroup>(wizard, "radioGroupUpdateList");
+                    User.Pump(() => updates.Properties.Items.Count > 0, 20000);
+                    WizardControl control = User.Find<WizardControl>(wizard, "wizardControlUpdate");
+                    control.SelectedPage = control.Pages[1];
+                    User.Pump(() => caption != null || control.Pages[1].AllowNext, 20000);
+                    allowNext = control.Pages[1].AllowNext;
+                    wizard.Close();
+                }, message => { caption = message.Text; message.Close(); });
+                Assert.Equal("Update incomplete", caption);
+                Assert.False(allowNext);
             }
             finally
             {
