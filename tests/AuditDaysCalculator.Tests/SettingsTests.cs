@@ -11,7 +11,7 @@ namespace AuditDaysCalculator.Tests
     {
         private static RegistryKey InternetSettings()
         {
-            return Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings");
+            return Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings", true);
         }
 
         private static void SaveOptions(FormCalculator form, string address, string port, bool enabled)
@@ -84,7 +84,7 @@ namespace AuditDaysCalculator.Tests
         [Fact]
         public void FirstStartKeepsTheSystemProxyAndStartsWithoutOne()
         {
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings", true))
+            using (RegistryKey key = InternetSettings())
             {
                 key.SetValue("ProxyServer", "sysproxy.example:8080");
                 key.SetValue("ProxyEnable", "1");
