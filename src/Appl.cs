@@ -398,11 +398,9 @@ namespace AuditDaysCalculator
 
         public void setConfigValues()
         {
-            UserConfiguration.ProxyServerDataTable dt_proxyTable = userConfig.ProxyServer;
-
             // Cleared first so the table holds exactly one row, read later as index 0.
             userConfig.ProxyServer.Clear();
-            DataRow row_ProxyRow = dt_proxyTable.NewRow();
+            DataRow row_ProxyRow = userConfig.ProxyServer.NewRow();
 
             row_ProxyRow["ServerAddress"] = proxyAddress;
             // An empty port is stored as "80", because getProxyServer converts the port with
@@ -437,9 +435,8 @@ namespace AuditDaysCalculator
         {
             // Keeps a single row with HideNotifier set to true; getNotifierFalse reads it back
             // from the file.
-            UserConfiguration.HideNotifierDataTable dt_hideNtifierTable = userConfig.HideNotifier;
             userConfig.HideNotifier.Clear();
-            DataRow hideNotifierRow = dt_hideNtifierTable.NewRow();
+            DataRow hideNotifierRow = userConfig.HideNotifier.NewRow();
             hideNotifierRow["HideNotifier"] = true;
             userConfig.HideNotifier.Rows.Add(hideNotifierRow);
 
@@ -583,7 +580,7 @@ namespace AuditDaysCalculator
             // When no proxy applies, GetProxy returns the request URI unchanged, so the host
             // "noproxy" means a direct connection, and null means no system proxy could be read.
             // A system proxy in use is taken over as turned on, so that setConfigValues keeps it.
-            if (uri != null && !string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
+            if (uri != null && !string.IsNullOrEmpty(uri.Host) && uri.Host != "noproxy")
             {
                 proxyServerAddress = String.Format("http://{0}", uri.Host);
                 proxyServerPort = uri.Port.ToString();
@@ -605,8 +602,7 @@ namespace AuditDaysCalculator
                 // The host is never contacted. The request only asks the system proxy which proxy
                 // it would use for this URI.
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://noproxy");
-                Uri uri = request.Proxy.GetProxy(request.RequestUri);
-                return uri;
+                return request.Proxy.GetProxy(request.RequestUri);
             }
             catch(Exception e)
             {
@@ -635,10 +631,10 @@ namespace AuditDaysCalculator
                 {
                     string sAddress = "";
                     Uri uri = getProxyServerFromIE();
-                    if (uri != null && !string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
+                    if (uri != null && !string.IsNullOrEmpty(uri.Host) && uri.Host != "noproxy")
                     {
                         uri = getProxyServerFromIE();
-                        if (!string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
+                        if (!string.IsNullOrEmpty(uri.Host) && uri.Host != "noproxy")
                         {
                             sAddress = String.Format("http://{0}", uri.Host);
                         }
@@ -691,10 +687,10 @@ namespace AuditDaysCalculator
                 {
                     string sPort = "";
                     Uri uri = getProxyServerFromIE();
-                    if (uri != null && !string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
+                    if (uri != null && !string.IsNullOrEmpty(uri.Host) && uri.Host != "noproxy")
                     {
                         uri = getProxyServerFromIE();
-                        if (!string.IsNullOrEmpty(uri.Host.ToString()) && uri.Host.ToString() != "noproxy")
+                        if (!string.IsNullOrEmpty(uri.Host) && uri.Host != "noproxy")
                         {
                             sPort = uri.Port.ToString();
                         }

@@ -33,7 +33,7 @@ namespace AuditDaysCalculator
                         // Quotes are doubled for the Select filter expression. A key with no
                         // Operation row throws at index 0 and ends in the catch, which returns 0.
                         DataRow[] operationResult = dataSetFood6.Operation.Select("Key = '" + technicalScopeKey.Replace("'", "''") + "'");
-                        R += Double.Parse(((DataSetFood6.OperationRow)operationResult[0]).ItemArray[3].ToString());
+                        R += Double.Parse(operationResult[0].ItemArray[3].ToString());
                     }
                     #endregion
 
@@ -103,7 +103,7 @@ namespace AuditDaysCalculator
                 double employeesDouble = 0;
                 try
                 {
-                    employeesDouble = (double)employees;
+                    employeesDouble = employees;
                 }
                 catch (Exception)
                 {

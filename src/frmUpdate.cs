@@ -178,11 +178,10 @@ namespace AuditDaysCalculator
                 {
                     e.Page.AllowBack = false;
 
-                    String selected = "";
-                    selected = radioGroupUpdateList.Properties.Items[radioGroupUpdateList.SelectedIndex].Value.ToString();
+                    String selected = radioGroupUpdateList.Properties.Items[radioGroupUpdateList.SelectedIndex].Value.ToString();
                     downloadedPlugin = radioGroupUpdateList.Properties.Items[radioGroupUpdateList.SelectedIndex].Description;
                     string rest = downloadedPlugin.Substring(downloadedPlugin.IndexOf("("));
-                    downloadedPlugin = downloadedPlugin.Replace(rest, "").Trim(); ;
+                    downloadedPlugin = downloadedPlugin.Replace(rest, "").Trim();
 
                     using (WebClient client = new WebClient())
                     {
