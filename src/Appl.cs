@@ -310,7 +310,7 @@ namespace AuditDaysCalculator
                     // the app.config InstallLanguage setting.
                     using (UserConfiguration userConfig = new UserConfiguration())
                     {
-                        userConfig.ReadXml(string.Format("{0}\\WELTADOR Management GmbH\\WELTADORAuditTimeCalculator\\UserConfigADC.ini", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)));
+                        userConfig.ReadXml(getUserConfigIni);
                         if (string.IsNullOrEmpty(userConfig.InstallLanguage[0]["Language"].ToString()))
                         {
                             return ConfigurationManager.AppSettings["InstallLanguage"];
@@ -726,13 +726,13 @@ namespace AuditDaysCalculator
             // Reads the file directly so it can be called statically. It returns true only when a
             // HideNotifier element holds exactly "true", the form DataSet.WriteXml uses for
             // booleans. A missing file or a load error gives false.
-            if (File.Exists(String.Format(@"{0}\WELTADOR Management GmbH\WELTADORAuditTimeCalculator\UserConfigADC.ini", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData))))
+            if (File.Exists(getUserConfigIni))
             {
                 try
                 {
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.XmlResolver = null;
-                    xmlDoc.Load(String.Format(@"{0}\WELTADOR Management GmbH\WELTADORAuditTimeCalculator\UserConfigADC.ini", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)));
+                    xmlDoc.Load(getUserConfigIni);
                     if (xmlDoc["UserConfiguration"]["HideNotifier"] != null)
                     {
                         foreach (XmlNode node in xmlDoc["UserConfiguration"]["HideNotifier"])
